@@ -59,6 +59,7 @@ public class RectArrayTests {
     Assert.Throws<ArgumentException>(() => array.GetRange(2, 2));
     Assert.Throws<ArgumentException>(() => array.SetRange(2, array));
     Assert.Throws<ArgumentNullException>(() => array.AddRange(null));
+    Assert.Throws<ArgumentNullException>(() => array.Remove(null));
     Assert.Throws<ArgumentOutOfRangeException>(() => array.Capacity = 2);
     Assert.Equal(new[] { 1, 2, 3 }, Xs(array));
 

@@ -592,11 +592,14 @@ API void ARRAY(SetRange)(RectArray* a, int index, RectArray* values) {
     std::copy(set.begin(), set.end(), a->v.begin() + index);
   });
 }
+// The index of the first element equal to r, or -1.
+static int indexOf(RectArray* a, Rect* r) {
+  auto it = std::find(a->v.begin(), a->v.end(), need(r));
+  return it == a->v.end() ? -1 : (int)(it - a->v.begin());
+}
+
 API int ARRAY(IndexOf)(RectArray* a, Rect* r) {
-  return guarded([&] {
-    auto it = std::find(a->v.begin(), a->v.end(), need(r));
-    return it == a->v.end() ? -1 : (int)(it - a->v.begin());
-  });
+  return guarded([&] { return indexOf(a, r); });
 }
 API int ARRAY(LastIndexOf)(RectArray* a, Rect* r) {
   return guarded([&] {
@@ -604,11 +607,15 @@ API int ARRAY(LastIndexOf)(RectArray* a, Rect* r) {
     return it == a->v.rend() ? -1 : (int)(a->v.rend() - it) - 1;
   });
 }
-API int ARRAY(Contains)(RectArray* a, Rect* r) { return ARRAY(IndexOf)(a, r) >= 0; }
+API int ARRAY(Contains)(RectArray* a, Rect* r) {
+  return guarded([&] { return indexOf(a, r) >= 0; });
+}
 API int ARRAY(Remove)(RectArray* a, Rect* r) {
-  int index = ARRAY(IndexOf)(a, r);
-  if (index >= 0) a->v.erase(a->v.begin() + index);
-  return index >= 0;
+  return guarded([&] {
+    int index = indexOf(a, r);
+    if (index >= 0) a->v.erase(a->v.begin() + index);
+    return index >= 0;
+  });
 }
 
 // ---- Export ----------------------------------------------------------------------------------------
