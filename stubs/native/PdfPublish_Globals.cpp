@@ -52,10 +52,14 @@ API void throw_native_exception_string(const char16_t* text) {
   throw_native_OdError(text);
 }
 
+static void fail(Kind kind, const Str& message, const Str& param) { throw Failure{kind, message, param}; }
+
+static void cannotCopy() { fail(kOdError, u"copyFrom: the source is null or of another class", u""); }
+
 static void afterCallback() {
   if (g_reported) {
     g_reported = false;
-    throw Failure{kOdError, g_reportedText, u""};
+    fail(kOdError, g_reportedText, u"");
   }
 }
 
@@ -122,7 +126,7 @@ OdRxObject* OdRxObject::queryX(OdRxClass* protocolClass) {
 }
 
 void OdRxObject::copyFrom(OdRxObject* source) {
-  if (!source || source->isA() != isA()) throw Failure{kOdError, u"copyFrom: the source is null or of another class", u""};
+  if (!source || source->isA() != isA()) cannotCopy();
 }
 
 // A counted reference that an object holds to another.
@@ -165,7 +169,7 @@ template <class P> struct WithProps : OdObject {
   void resetProps() override { p = P(); }
   void copyFrom(OdRxObject* source) override {
     WithProps* from = dynamic_cast<WithProps*>(source);
-    if (!from) throw Failure{kOdError, u"copyFrom: the source is null or of another class", u""};
+    if (!from) cannotCopy();
     P props = from->p;
     bool set = from->m_set;
     clear();
@@ -465,8 +469,6 @@ struct RectArray : Counted {
   std::vector<Rect> v;
 };
 
-static void fail(Kind kind, const char16_t* message, const char16_t* param) { throw Failure{kind, message, param}; }
-
 static const Rect& need(Rect* r) {
   if (!r) fail(kArgumentNull, u"The rectangle is null.", u"value");
   return *r;
@@ -477,8 +479,9 @@ static RectArray& need(RectArray* a) {
   return *a;
 }
 
-static void checkIndex(bool outOfRange) {
-  if (outOfRange) fail(kArgumentOutOfRange, u"Index out of range.", u"index");
+// The index of an element, or with atEnd also the place after the last one.
+static void checkIndex(RectArray* a, int index, bool atEnd = false) {
+  if (index < 0 || index > (long long)a->v.size() - (atEnd ? 0 : 1)) fail(kArgumentOutOfRange, u"Index out of range.", u"index");
 }
 
 // The range [index, index + count) of a.
@@ -514,19 +517,19 @@ API void ARRAY(Add)(RectArray* a, Rect* r) {
 }
 API Rect* ARRAY(getitemcopy)(RectArray* a, int index) {
   return guarded([&] {
-    checkIndex(index < 0 || index >= (int)a->v.size());
+    checkIndex(a, index);
     return new Rect(a->v[index]);
   });
 }
 API Rect* ARRAY(getitem)(RectArray* a, int index) {
   return guarded([&] {
-    checkIndex(index < 0 || index >= (int)a->v.size());
+    checkIndex(a, index);
     return &a->v[index];
   });
 }
 API void ARRAY(setitem)(RectArray* a, int index, Rect* r) {
   guarded([&] {
-    checkIndex(index < 0 || index >= (int)a->v.size());
+    checkIndex(a, index);
     a->v[index] = need(r);
   });
 }
@@ -546,20 +549,20 @@ API RectArray* ARRAY(GetRange)(RectArray* a, int index, int count) {
 }
 API void ARRAY(Insert)(RectArray* a, int index, Rect* r) {
   guarded([&] {
-    checkIndex(index < 0 || index > (int)a->v.size());
+    checkIndex(a, index, true);
     a->v.insert(a->v.begin() + index, need(r));
   });
 }
 API void ARRAY(InsertRange)(RectArray* a, int index, RectArray* values) {
   guarded([&] {
-    checkIndex(index < 0 || index > (int)a->v.size());
+    checkIndex(a, index, true);
     std::vector<Rect> added = need(values).v;
     a->v.insert(a->v.begin() + index, added.begin(), added.end());
   });
 }
 API void ARRAY(RemoveAt)(RectArray* a, int index) {
   guarded([&] {
-    checkIndex(index < 0 || index >= (int)a->v.size());
+    checkIndex(a, index);
     a->v.erase(a->v.begin() + index);
   });
 }
@@ -586,7 +589,7 @@ API void ARRAY(Reverse__SWIG_1)(RectArray* a, int index, int count) {
 }
 API void ARRAY(SetRange)(RectArray* a, int index, RectArray* values) {
   guarded([&] {
-    checkIndex(index < 0 || index > (int)a->v.size());
+    checkIndex(a, index, true);
     std::vector<Rect> set = need(values).v;
     checkRange(a, index, (int)set.size());
     std::copy(set.begin(), set.end(), a->v.begin() + index);
