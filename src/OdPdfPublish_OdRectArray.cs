@@ -322,9 +322,8 @@ public class OdPdfPublish_OdRectArray : IDisposable, IEnumerable<OdGsDCRect>
   }
 
   public OdPdfPublish_OdRectArray GetRange(int index, int count) {
-    // The returned wrapper does not own the native array it wraps, so disposing it never deletes
-    // that array.
-    OdPdfPublish_OdRectArray ret = new OdPdfPublish_OdRectArray(PdfPublish_GlobalsPINVOKE.OdPdfPublish_OdRectArray_GetRange(swigCPtr, index, count), false);
+    // The returned wrapper owns the new native array it wraps, so disposing it deletes that array.
+    OdPdfPublish_OdRectArray ret = new OdPdfPublish_OdRectArray(PdfPublish_GlobalsPINVOKE.OdPdfPublish_OdRectArray_GetRange(swigCPtr, index, count), true);
     if (PdfPublish_GlobalsPINVOKE.SWIGPendingException.Pending) throw PdfPublish_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -350,7 +349,7 @@ public class OdPdfPublish_OdRectArray : IDisposable, IEnumerable<OdGsDCRect>
   }
 
   public static OdPdfPublish_OdRectArray Repeat(OdGsDCRect value, int count) {
-    OdPdfPublish_OdRectArray ret = new OdPdfPublish_OdRectArray(PdfPublish_GlobalsPINVOKE.OdPdfPublish_OdRectArray_Repeat(OdGsDCRect.getCPtr(value), count), false);
+    OdPdfPublish_OdRectArray ret = new OdPdfPublish_OdRectArray(PdfPublish_GlobalsPINVOKE.OdPdfPublish_OdRectArray_Repeat(OdGsDCRect.getCPtr(value), count), true);
     if (PdfPublish_GlobalsPINVOKE.SWIGPendingException.Pending) throw PdfPublish_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

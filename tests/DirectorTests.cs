@@ -8,7 +8,7 @@ public class DirectorTests {
   static IntPtr Ptr(OdRxObject o) => OdRxObject.getCPtr(o).Handle;
 
   // Native objects alive on this thread, as the native stand-in counts them.
-  [DllImport("PdfPublish_Globals")] static extern long PdfPublish_Globals_liveObjects();
+  [DllImport("PdfPublish_Globals")] internal static extern long PdfPublish_Globals_liveObjects();
 
   class Link : OdPdfPublish_OdLink {
     public bool asObject, hidden;

@@ -33,6 +33,10 @@ public class RectArrayTests {
     array.SetRange(5, new OdPdfPublish_OdRectArray(new List<OdGsDCRect> { R(6), R(7) }));
     array.RemoveRange(4, 1);
     Assert.Equal(new[] { 4, 2, 2, 4, 6, 7 }, Xs(array));
+    long live = DirectorTests.PdfPublish_Globals_liveObjects();
+    array.GetRange(0, 2).Dispose();
+    OdPdfPublish_OdRectArray.Repeat(array[0], 2).Dispose();
+    Assert.Equal(live, DirectorTests.PdfPublish_Globals_liveObjects());
 
     Assert.Equal((true, false, 0, 3, -1), (array.Contains(R(2)), array.Contains(R(8)), array.IndexOf(R(4)), array.LastIndexOf(R(4)), array.IndexOf(R(8))));
     Assert.Equal(4, array.LastIndexOf(R(6)));
