@@ -143,6 +143,7 @@ public class OdPdfPublish_Od2dGeometryLayer : OdPdfPublish_OdObject {
         // it left the pointer alone, name keeps the value it had before.
         if (name_str != name_str_original)
           name = global::System.Runtime.InteropServices.Marshal.PtrToStringUni(name_str);
+        global::System.Runtime.InteropServices.Marshal.FreeCoTaskMem(name_str_original);
       }
     } 
  

@@ -154,6 +154,7 @@ public class OdPdfPublish_OdLink : OdPdfPublish_OdObject {
       // one passed in is the result read back, otherwise source keeps its value.
       if (sourcePtr != sourcePtrCopy)
         source = Marshal.PtrToStringUni(sourcePtr);
+      Marshal.FreeCoTaskMem(sourcePtrCopy);
     };
   }
 

@@ -211,7 +211,7 @@ public class OdPdfPublish_OdStickyNote : OdPdfPublish_OdObject {
 
   public void getContents(ref string value) {
     // The incoming string is copied to unmanaged memory so the native getter receives a pointer it
-    // can overwrite; a null string yields a zero pointer.
+    // can overwrite; a null string yields a zero pointer. The copy is freed once the call returns.
     IntPtr intPtrvalue = Marshal.StringToCoTaskMemUni(value);
     IntPtr tempPtrvalue = intPtrvalue;
     try {
@@ -223,6 +223,7 @@ public class OdPdfPublish_OdStickyNote : OdPdfPublish_OdObject {
       if (intPtrvalue != tempPtrvalue) {
         value = Marshal.PtrToStringUni(intPtrvalue);
       }
+      Marshal.FreeCoTaskMem(tempPtrvalue);
     }
   }
 
@@ -236,6 +237,7 @@ public class OdPdfPublish_OdStickyNote : OdPdfPublish_OdObject {
       if (intPtrvalue != tempPtrvalue) {
         value = Marshal.PtrToStringUni(intPtrvalue);
       }
+      Marshal.FreeCoTaskMem(tempPtrvalue);
     }
   }
 
@@ -249,6 +251,7 @@ public class OdPdfPublish_OdStickyNote : OdPdfPublish_OdObject {
       if (intPtrvalue != tempPtrvalue) {
         value = Marshal.PtrToStringUni(intPtrvalue);
       }
+      Marshal.FreeCoTaskMem(tempPtrvalue);
     }
   }
 

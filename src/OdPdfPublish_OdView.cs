@@ -144,6 +144,7 @@ public class OdPdfPublish_OdView : OdPdfPublish_OdObject {
       // pending error is rethrown. If the pointer was left unchanged, name keeps the value passed
       // in.
       if (name_ptr != name_initPtr) name = Marshal.PtrToStringUni(name_ptr);
+      Marshal.FreeCoTaskMem(name_initPtr);
     }
   }
 
@@ -155,6 +156,7 @@ public class OdPdfPublish_OdView : OdPdfPublish_OdObject {
       if (PdfPublish_GlobalsPINVOKE.SWIGPendingException.Pending) throw PdfPublish_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     } finally {
       if (name_ptr != name_initPtr) name = Marshal.PtrToStringUni(name_ptr);
+      Marshal.FreeCoTaskMem(name_initPtr);
     }
   }
 

@@ -1,10 +1,16 @@
 using System;
+using System.Runtime.InteropServices;
 using QUALENIX.Kernel.TD_RootIntegrated;
 using QUALENIX.Publish.PdfPublish;
 using Xunit;
 
 public class PropertiesTests {
   const string Text = "Grüße, 東京 ✓";
+
+  // Bytes of the C heap in use, from glibc's mallinfo2.
+  struct MallInfo2 { public nuint arena, ordblks, smblks, hblks, hblkhd, usmblks, fsmblks, uordblks, fordblks, keepcost; }
+  [DllImport("libc.so.6")] static extern MallInfo2 mallinfo2();
+  static long HeapInUse() { var m = mallinfo2(); return (long)(m.hblkhd + m.uordblks); }
 
   [Fact]
   public void LinkKeepsWhatIsSet() {
@@ -64,6 +70,17 @@ public class PropertiesTests {
     Assert.Equal((true, Text, "Título", "Описание", date), (open, contents, title, description, created.ToDateTime()));
     Assert.Equal(((byte)200, 0x00FF00u, true), (opacity, color, locked));
     Assert.Equal((OdPdfPublish_StickyNotes_StickyNoteMarkedStates.Marked, OdPdfPublish_StickyNotes_StickyNoteReviewStates.Rejected), (marked, review));
+
+    // Each getter copies the string passed in to unmanaged memory: 60 MB below if it kept the copies.
+    string large = new string('x', 1 << 19);
+    long before = HeapInUse();
+    for (int i = 0; i < 20; i++) {
+      contents = title = description = large;
+      note.getContents(ref contents);
+      note.getTitle(ref title);
+      note.getDescription(ref description);
+    }
+    Assert.InRange(HeapInUse() - before, long.MinValue, 16 << 20);
   }
 
   [Fact]

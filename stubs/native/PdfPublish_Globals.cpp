@@ -376,13 +376,14 @@ API char16_t* OdRxObject_copyFrom(OdRxObject* p, OdRxObject* source) {
   }                                                               \
   API void N(C, Get)(C* o, T* value) { *value = o->p.field; }
 
-// Strings come in as UTF-16; a getter writes a fresh copy into the pointer it is given.
+// Strings come in as UTF-16; a getter writes into the pointer it is given the string it holds, which
+// the managed caller reads at once and does not free.
 #define STRPROP(C, Set, Get, field)                               \
   API void N(C, Set)(C* o, const char16_t* value) {               \
     o->p.field = value ? value : u"";                             \
     o->m_set = true;                                              \
   }                                                               \
-  API void N(C, Get)(C* o, char16_t** value) { *value = freshCopy(o->p.field); }
+  API void N(C, Get)(C* o, char16_t** value) { *value = (char16_t*)o->p.field.c_str(); }
 
 API void N(OdLink, setJavaScript__SWIG_0)(OdLink* o, const char16_t* source, int type) {
   o->p.script = source ? source : u"";
@@ -391,7 +392,7 @@ API void N(OdLink, setJavaScript__SWIG_0)(OdLink* o, const char16_t* source, int
 }
 API void N(OdLink, setJavaScript__SWIG_1)(OdLink* o, const char16_t* source) { N(OdLink, setJavaScript__SWIG_0)(o, source, 0); }
 API void N(OdLink, getJavaScript)(OdLink* o, char16_t** source, int* type) {
-  *source = freshCopy(o->p.script);
+  *source = (char16_t*)o->p.script.c_str();
   *type = o->p.scriptType;
 }
 PROP(OdLink, setBorderWidth, getBorderWidth, borderWidth, uint16_t)
