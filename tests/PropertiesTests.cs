@@ -7,8 +7,10 @@ using Xunit;
 public class PropertiesTests {
   const string Text = "Grüße, 東京 ✓";
 
-  // Bytes of the C heap in use, from glibc's mallinfo2.
+  // Bytes of the C heap in use, from glibc's mallinfo2, which fills the fields.
+#pragma warning disable CS0649
   struct MallInfo2 { public nuint arena, ordblks, smblks, hblks, hblkhd, usmblks, fsmblks, uordblks, fordblks, keepcost; }
+#pragma warning restore CS0649
   [DllImport("libc.so.6")] static extern MallInfo2 mallinfo2();
   static long HeapInUse() { var m = mallinfo2(); return (long)(m.hblkhd + m.uordblks); }
 
