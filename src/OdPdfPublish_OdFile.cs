@@ -38,14 +38,14 @@ public class OdPdfPublish_OdFile : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject 
   }
 
   public static OdPdfPublish_OdFile cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pObj) {
-    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction lock_this = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction transaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
     IntPtr cPtr = PdfPublish_GlobalsPINVOKE.OdPdfPublish_OdFile_cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject.getCPtr(pObj));
     OdPdfPublish_OdFile ret = null;
     // Inside a transaction the transaction holds the owning wrapper and disposes it, and the
     // returned wrapper does not own the native object. It must not be used after the transaction
     // ends. Without a transaction the caller's wrapper owns it.
-    if (lock_this != null) {
-      lock_this.AddObject((System.IDisposable)(OdPdfPublish_OdFile)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdPdfPublish_OdFile), cPtr, true));
+    if (transaction != null) {
+      transaction.AddObject((System.IDisposable)(OdPdfPublish_OdFile)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdPdfPublish_OdFile), cPtr, true));
       ret = (OdPdfPublish_OdFile)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdPdfPublish_OdFile), cPtr, false);
     } else {
        ret = (OdPdfPublish_OdFile)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdPdfPublish_OdFile), cPtr, true);
@@ -82,7 +82,7 @@ public class OdPdfPublish_OdFile : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject 
     // raised.
     SwigDirectorConnect();
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
-    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction lock_this = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction transaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
   }
 
   protected static string getRealClassName(global::System.IntPtr ptr) {
@@ -92,13 +92,13 @@ public class OdPdfPublish_OdFile : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject 
   }
 
   public static OdPdfPublish_OdFile createObject() {
-    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction lock_this = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction transaction = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
     IntPtr cPtr = PdfPublish_GlobalsPINVOKE.OdPdfPublish_OdFile_createObject();
     OdPdfPublish_OdFile ret = null;
     // Ownership is split the same way as in cast: the transaction owns, the returned wrapper
     // borrows.
-    if (lock_this != null) {
-      lock_this.AddObject((System.IDisposable)(OdPdfPublish_OdFile)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdPdfPublish_OdFile), cPtr, true));
+    if (transaction != null) {
+      transaction.AddObject((System.IDisposable)(OdPdfPublish_OdFile)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdPdfPublish_OdFile), cPtr, true));
       ret = (OdPdfPublish_OdFile)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdPdfPublish_OdFile), cPtr, false);
     } else {
        ret = (OdPdfPublish_OdFile)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdPdfPublish_OdFile), cPtr, true);
