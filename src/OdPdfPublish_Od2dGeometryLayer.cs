@@ -68,7 +68,7 @@ public class OdPdfPublish_Od2dGeometryLayer : OdPdfPublish_OdObject {
       // Under an active transaction, the owning wrapper goes to the transaction, which releases
       // the native object later, and the caller gets a second, non-owning wrapper over the same
       // pointer, so disposing the returned object never frees it.
-      tr.AddObject(_obj = (OdPdfPublish_Od2dGeometryLayer)Helpers.odrxCreateObjectInternalUniversal(typeof(OdPdfPublish_Od2dGeometryLayer), ret, true));//ret is owner
+      tr.AddObject(Helpers.odrxCreateObjectInternalUniversal(typeof(OdPdfPublish_Od2dGeometryLayer), ret, true));//ret is owner
       _obj = (OdPdfPublish_Od2dGeometryLayer)Helpers.odrxCreateObjectInternalUniversal(typeof(OdPdfPublish_Od2dGeometryLayer), ret, false);
     } else
       _obj = (OdPdfPublish_Od2dGeometryLayer)Helpers.odrxCreateObjectInternalUniversal(typeof(OdPdfPublish_Od2dGeometryLayer), ret, true);
@@ -107,7 +107,7 @@ public class OdPdfPublish_Od2dGeometryLayer : OdPdfPublish_OdObject {
     if (tr != null) {
       // Same split as in cast: the transaction holds the owning wrapper and the caller receives a
       // non-owning one, so the native object lives until the transaction ends.
-      tr.AddObject(_obj = (OdPdfPublish_Od2dGeometryLayer)Helpers.odrxCreateObjectInternalUniversal(typeof(OdPdfPublish_Od2dGeometryLayer), ret, true));//ret is owner
+      tr.AddObject(Helpers.odrxCreateObjectInternalUniversal(typeof(OdPdfPublish_Od2dGeometryLayer), ret, true));//ret is owner
       _obj = (OdPdfPublish_Od2dGeometryLayer)Helpers.odrxCreateObjectInternalUniversal(typeof(OdPdfPublish_Od2dGeometryLayer), ret, false);
     } else
       _obj = (OdPdfPublish_Od2dGeometryLayer)Helpers.odrxCreateObjectInternalUniversal(typeof(OdPdfPublish_Od2dGeometryLayer), ret, true);

@@ -45,7 +45,7 @@ public class OdPdfPublish_OdFile : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject 
     // returned wrapper does not own the native object. It must not be used after the transaction
     // ends. Without a transaction the caller's wrapper owns it.
     if (transaction != null) {
-      transaction.AddObject((System.IDisposable)(OdPdfPublish_OdFile)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdPdfPublish_OdFile), cPtr, true));
+      transaction.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdPdfPublish_OdFile), cPtr, true));
       ret = (OdPdfPublish_OdFile)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdPdfPublish_OdFile), cPtr, false);
     } else {
        ret = (OdPdfPublish_OdFile)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdPdfPublish_OdFile), cPtr, true);
@@ -98,7 +98,7 @@ public class OdPdfPublish_OdFile : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject 
     // Ownership is split the same way as in cast: the transaction owns, the returned wrapper
     // borrows.
     if (transaction != null) {
-      transaction.AddObject((System.IDisposable)(OdPdfPublish_OdFile)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdPdfPublish_OdFile), cPtr, true));
+      transaction.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdPdfPublish_OdFile), cPtr, true));
       ret = (OdPdfPublish_OdFile)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdPdfPublish_OdFile), cPtr, false);
     } else {
        ret = (OdPdfPublish_OdFile)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdPdfPublish_OdFile), cPtr, true);

@@ -90,7 +90,7 @@ public class OdPdfPublish_OdLink : OdPdfPublish_OdObject {
   public override OdRxObject queryX(OdRxClass protocolClass) {
     // Same rule as isA: an override routes to the explicit native entry to avoid dispatching back
     // into itself.
-    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? PdfPublish_GlobalsPINVOKE.OdPdfPublish_OdLink_queryXSwigExplicitOdPdfPublish_OdLink(swigCPtr, OdRxClass.getCPtr(protocolClass)) : PdfPublish_GlobalsPINVOKE.OdPdfPublish_OdLink_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false) as OdRxObject;
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? PdfPublish_GlobalsPINVOKE.OdPdfPublish_OdLink_queryXSwigExplicitOdPdfPublish_OdLink(swigCPtr, OdRxClass.getCPtr(protocolClass)) : PdfPublish_GlobalsPINVOKE.OdPdfPublish_OdLink_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass))), false);
     if (PdfPublish_GlobalsPINVOKE.SWIGPendingException.Pending) throw PdfPublish_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -155,7 +155,7 @@ public class OdPdfPublish_OdLink : OdPdfPublish_OdObject {
       if (sourcePtr != sourcePtrCopy)
         source = Marshal.PtrToStringUni(sourcePtr);
       Marshal.FreeCoTaskMem(sourcePtrCopy);
-    };
+    }
   }
 
   public void getBorderWidth(out ushort width) {
@@ -220,7 +220,7 @@ public class OdPdfPublish_OdLink : OdPdfPublish_OdObject {
       // Specific handlers come before OdError and System.Exception; anything else is passed on as
       // its text.
       try {
-        copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false) as OdRxObject);
+        copyFrom(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), pSource, false));
       } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       PdfPublish_Globals.throw_native_OdError(e);
     } catch (global::QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {

@@ -71,7 +71,7 @@ public class OdPdfPublish_OdStickyNote : OdPdfPublish_OdObject {
       // With an active transaction, one owning wrapper is handed to the transaction and a second,
       // non-owning wrapper is returned, so the native object is released when the transaction
       // ends, not when the returned wrapper is disposed.
-      transaction.AddObject((OdPdfPublish_OdStickyNote)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdPdfPublish_OdStickyNote), cPtr, true));
+      transaction.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdPdfPublish_OdStickyNote), cPtr, true));
       ret = (OdPdfPublish_OdStickyNote)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdPdfPublish_OdStickyNote), cPtr, false);
     }
     else
@@ -103,7 +103,7 @@ public class OdPdfPublish_OdStickyNote : OdPdfPublish_OdObject {
   public override QUALENIX.Kernel.TD_RootIntegrated.OdRxObject queryX(QUALENIX.Kernel.TD_RootIntegrated.OdRxClass protocolClass) {
     // Same rule as isA: an overriding subclass gets the explicit base implementation to avoid
     // recursion through the director callback.
-    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = (QUALENIX.Kernel.TD_RootIntegrated.OdRxObject)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? PdfPublish_GlobalsPINVOKE.OdPdfPublish_OdStickyNote_queryXSwigExplicitOdPdfPublish_OdStickyNote(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : PdfPublish_GlobalsPINVOKE.OdPdfPublish_OdStickyNote_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false);
+    QUALENIX.Kernel.TD_RootIntegrated.OdRxObject ret = QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject), (SwigDerivedClassHasMethod("queryX", swigMethodTypes0) ? PdfPublish_GlobalsPINVOKE.OdPdfPublish_OdStickyNote_queryXSwigExplicitOdPdfPublish_OdStickyNote(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass)) : PdfPublish_GlobalsPINVOKE.OdPdfPublish_OdStickyNote_queryX(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdRxClass.getCPtr(protocolClass))), false);
     if (PdfPublish_GlobalsPINVOKE.SWIGPendingException.Pending) throw PdfPublish_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -117,7 +117,7 @@ public class OdPdfPublish_OdStickyNote : OdPdfPublish_OdObject {
     {
       // Same ownership split as in cast: the transaction holds the owning wrapper and the caller
       // gets a non-owning one over the same pointer.
-      transaction.AddObject((OdPdfPublish_OdStickyNote)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdPdfPublish_OdStickyNote), cPtr, true));
+      transaction.AddObject(QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdPdfPublish_OdStickyNote), cPtr, true));
       ret = (OdPdfPublish_OdStickyNote)QUALENIX.Kernel.TD_RootIntegrated.Helpers.odrxCreateObjectInternalUniversal(typeof(OdPdfPublish_OdStickyNote), cPtr, false);
     }
     else

@@ -42,7 +42,7 @@ public class OdPdfPublish_OdView : OdPdfPublish_OdObject {
       // With an active transaction, two wrappers share one native pointer. The owning one goes to
       // the transaction, so the object is released when the transaction ends; the returned one
       // does not own it. Disposing the returned wrapper therefore never frees the object.
-      transaction.AddObject((OdPdfPublish_OdView)Helpers.odrxCreateObjectInternalUniversal(typeof(OdPdfPublish_OdView), cPtr, true));
+      transaction.AddObject(Helpers.odrxCreateObjectInternalUniversal(typeof(OdPdfPublish_OdView), cPtr, true));
       ret = (OdPdfPublish_OdView)Helpers.odrxCreateObjectInternalUniversal(typeof(OdPdfPublish_OdView), cPtr, false);
     } else {
       // With no transaction, the caller's wrapper owns the native object and frees it on disposal.
@@ -86,7 +86,7 @@ public class OdPdfPublish_OdView : OdPdfPublish_OdObject {
     if (transaction != null) {
       // Same ownership split as in cast: the transaction's wrapper owns the object and the
       // returned wrapper does not.
-      transaction.AddObject((OdPdfPublish_OdView)Helpers.odrxCreateObjectInternalUniversal(typeof(OdPdfPublish_OdView), cPtr, true));
+      transaction.AddObject(Helpers.odrxCreateObjectInternalUniversal(typeof(OdPdfPublish_OdView), cPtr, true));
       ret = (OdPdfPublish_OdView)Helpers.odrxCreateObjectInternalUniversal(typeof(OdPdfPublish_OdView), cPtr, false);
     } else {
       ret = (OdPdfPublish_OdView)Helpers.odrxCreateObjectInternalUniversal(typeof(OdPdfPublish_OdView), cPtr, true);
