@@ -7,8 +7,6 @@
 
 namespace QUALENIX.Publish.PdfPublish {
  
-using global::System;
-using global::System.Runtime.InteropServices;
 
 public class OdPdfPublish_OdRectArray : IDisposable, IEnumerable<OdGsDCRect>
     , System.Collections.Generic.IList<OdGsDCRect> 
